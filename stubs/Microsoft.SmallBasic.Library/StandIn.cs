@@ -1,0 +1,30 @@
+// Stand-in for the host's runtime library: what the plain stand-ins of the window and the devices share.
+using System;
+
+namespace Microsoft.SmallBasic.Library
+{
+    /// <summary>
+    /// Prints one line for a call that would draw, show, move or play something.
+    /// </summary>
+    internal static class StandIn
+    {
+        public static void Print(string call, params Primitive[] arguments)
+        {
+            Console.WriteLine(call + "(" + string.Join(", ", arguments) + ")");
+        }
+    }
+
+    /// <summary>
+    /// What is held of a shape or a control.
+    /// </summary>
+    internal sealed class Item
+    {
+        public Primitive Left = 0;
+        public Primitive Top = 0;
+        public Primitive Width = 0;
+        public Primitive Height = 0;
+        public Primitive Opacity = 100;
+        public Primitive Text = "";
+        public bool Visible = true;
+    }
+}

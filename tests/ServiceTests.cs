@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using Microsoft.SmallBasic.Library;
+using Xunit;
+using File = System.IO.File;
+
+namespace Tests
+{
+    public class ServiceTests
+    {
+        [Fact]
+        public void СловникDefinesAWordInEnglishAndFrench()
+        {
+            string english = Словник.ОтриматиВизначення("cat");
+            Assert.Contains("Felis", english);
+            Assert.StartsWith("cat", english);
+            Assert.Contains("chat", Словник.ОтриматиВизначенняНаФранцузькому("cat"));
+        }
+
+        [Fact]
+        public void СловникGivesEmptyForAWordItDoesNotHold()
+        {
+            Assert.Equal("", Словник.ОтриматиВизначення("qwzxvkj"));
+            Assert.Equal("", Словник.ОтриматиВизначенняНаФранцузькому("qwzxvkj"));
+        }
+
+        [Fact]
+        public void FlickrPicksPicturesFromTheFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            string old = Environment.GetEnvironmentVariable("PICTURES_FOLDER");
+            Environment.SetEnvironmentVariable("PICTURES_FOLDER", folder);
+            try
+            {
+                string[] names = { "Cat-sleeping.png", "dog.png", "my_cat.jpg" };
+                for (int i = 0; i < names.Length; i++)
+                {
+                    string path = Path.Combine(folder, names[i]);
+                    File.WriteAllBytes(path, new byte[] { 1 });
+                    File.SetLastWriteTimeUtc(path, new DateTime(2020, 1, 1).AddDays(i == 1 ? 10 : i));
+                }
+
+                for (int i = 0; i < 10; i++)
+                {
+                    Assert.Contains(Path.GetFileName(Flickr.ОтриматиВипадковеФото("CAT")), new[] { names[0], names[2] });
+                }
+                Assert.Equal("", Flickr.ОтриматиВипадковеФото("horse"));
+                Assert.Equal(Path.Combine(folder, "dog.png"), Flickr.ОтриматиФотоМоменту());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PICTURES_FOLDER", old);
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+}
