@@ -70,24 +70,24 @@ namespace Microsoft.SmallBasic.Library
 
         public static Primitive GetButtonCaption(Primitive buttonName)
         {
-            return Named(buttonName).Text;
+            return Item.Find(controls, buttonName).Text;
         }
 
         public static void SetButtonCaption(Primitive buttonName, Primitive caption)
         {
             StandIn.Print("Controls.SetButtonCaption", buttonName, caption);
-            Named(buttonName).Text = caption;
+            Item.Find(controls, buttonName).Text = caption;
         }
 
         public static Primitive GetTextBoxText(Primitive textBoxName)
         {
-            return Named(textBoxName).Text;
+            return Item.Find(controls, textBoxName).Text;
         }
 
         public static void SetTextBoxText(Primitive textBoxName, Primitive text)
         {
             StandIn.Print("Controls.SetTextBoxText", textBoxName, text);
-            Named(textBoxName).Text = text;
+            Item.Find(controls, textBoxName).Text = text;
         }
 
         public static void Remove(Primitive controlName)
@@ -99,7 +99,7 @@ namespace Microsoft.SmallBasic.Library
         public static void Move(Primitive control, Primitive x, Primitive y)
         {
             StandIn.Print("Controls.Move", control, x, y);
-            Item item = Named(control);
+            Item item = Item.Find(controls, control);
             item.Left = x;
             item.Top = y;
         }
@@ -107,7 +107,7 @@ namespace Microsoft.SmallBasic.Library
         public static void SetSize(Primitive control, Primitive width, Primitive height)
         {
             StandIn.Print("Controls.SetSize", control, width, height);
-            Item item = Named(control);
+            Item item = Item.Find(controls, control);
             item.Width = width;
             item.Height = height;
         }
@@ -115,13 +115,13 @@ namespace Microsoft.SmallBasic.Library
         public static void HideControl(Primitive controlName)
         {
             StandIn.Print("Controls.HideControl", controlName);
-            Named(controlName).Visible = false;
+            Item.Find(controls, controlName).Visible = false;
         }
 
         public static void ShowControl(Primitive controlName)
         {
             StandIn.Print("Controls.ShowControl", controlName);
-            Named(controlName).Visible = true;
+            Item.Find(controls, controlName).Visible = true;
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace Microsoft.SmallBasic.Library
         /// </summary>
         public static void TypeInto(Primitive textBoxName, Primitive text)
         {
-            Named(textBoxName).Text = text;
+            Item.Find(controls, textBoxName).Text = text;
             LastTypedTextBox = textBoxName;
             textTyped?.Invoke();
         }
@@ -148,15 +148,6 @@ namespace Microsoft.SmallBasic.Library
             string name = kind + ++count;
             controls[name] = new Item { Text = text, Left = left, Top = top };
             return name;
-        }
-
-        /// <summary>
-        /// The control, or a new one that is held nowhere where the name is unknown.
-        /// </summary>
-        private static Item Named(Primitive controlName)
-        {
-            Item item;
-            return controls.TryGetValue(controlName, out item) ? item : new Item();
         }
     }
 }

@@ -82,17 +82,17 @@ namespace Microsoft.SmallBasic.Library
 
         public static Primitive GetLeft(Primitive shapeName)
         {
-            return Named(shapeName).Left;
+            return Item.Find(shapes, shapeName).Left;
         }
 
         public static Primitive GetTop(Primitive shapeName)
         {
-            return Named(shapeName).Top;
+            return Item.Find(shapes, shapeName).Top;
         }
 
         public static Primitive GetOpacity(Primitive shapeName)
         {
-            return Named(shapeName).Opacity;
+            return Item.Find(shapes, shapeName).Opacity;
         }
 
         public static void SetOpacity(Primitive shapeName, Primitive level)
@@ -123,16 +123,7 @@ namespace Microsoft.SmallBasic.Library
             var all = new List<Primitive> { shapeName };
             all.AddRange(arguments);
             StandIn.Print("Shapes." + call, all.ToArray());
-            return Named(shapeName);
-        }
-
-        /// <summary>
-        /// The shape, or a new one that is held nowhere where the name is unknown.
-        /// </summary>
-        private static Item Named(Primitive shapeName)
-        {
-            Item shape;
-            return shapes.TryGetValue(shapeName, out shape) ? shape : new Item();
+            return Item.Find(shapes, shapeName);
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the host's runtime library: what the plain stand-ins of the window and the devices share.
 using System;
+using System.Collections.Generic;
 
 namespace Microsoft.SmallBasic.Library
 {
@@ -26,5 +27,14 @@ namespace Microsoft.SmallBasic.Library
         public Primitive Opacity = 100;
         public Primitive Text = "";
         public bool Visible = true;
+
+        /// <summary>
+        /// The item held under the name, or a new one that is held nowhere where the name is unknown.
+        /// </summary>
+        public static Item Find(Dictionary<string, Item> items, string name)
+        {
+            Item item;
+            return items.TryGetValue(name, out item) ? item : new Item();
+        }
     }
 }
