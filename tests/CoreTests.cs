@@ -110,6 +110,7 @@ namespace Tests
             double start = Годинник.МинулоМілісекунд;
             Програма.Затримка(50);
             Assert.InRange(Годинник.МинулоМілісекунд - start, 50, 5000);
+            Програма.Затримка(-5);
 
             string[] arguments = Environment.GetCommandLineArgs();
             Assert.Equal((arguments.Length - 1).ToString(), Програма.КількістьАргумантів);
@@ -171,6 +172,12 @@ namespace Tests
                 ТекстовеВікно.ПисатиРядок(ТекстовеВікно.ЧитатиКлавішу());
             });
             Assert.Equal("Ім'я? Привіт, Оля\n1806.25\nq\n", output);
+
+            Console.SetIn(new StringReader("7\r\nтак"));
+            Assert.Equal("7", ТекстовеВікно.ЧитатиЧисло());
+            Assert.Equal("так", ТекстовеВікно.Читати());
+            ТекстовеВікно.КолірПередньогоПлану = 16;
+            Assert.Equal("16", ТекстовеВікно.КолірПередньогоПлану);
         }
 
         [Fact]

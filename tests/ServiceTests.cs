@@ -30,6 +30,8 @@ namespace Tests
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(folder);
             string old = Environment.GetEnvironmentVariable("PICTURES_FOLDER");
+            string home = Environment.GetEnvironmentVariable("HOME");
+            string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
             Environment.SetEnvironmentVariable("PICTURES_FOLDER", folder);
             try
             {
@@ -47,10 +49,19 @@ namespace Tests
                 }
                 Assert.Equal("", Flickr.ОтриматиВипадковеФото("horse"));
                 Assert.Equal(Path.Combine(folder, "dog.png"), Flickr.ОтриматиФотоМоменту());
+
+                // Unset, with no Pictures folder at home.
+                Environment.SetEnvironmentVariable("PICTURES_FOLDER", null);
+                Environment.SetEnvironmentVariable("HOME", folder);
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
+                Assert.Equal("", Flickr.ОтриматиФотоМоменту());
+                Assert.Equal("", Flickr.ОтриматиВипадковеФото("cat"));
             }
             finally
             {
                 Environment.SetEnvironmentVariable("PICTURES_FOLDER", old);
+                Environment.SetEnvironmentVariable("HOME", home);
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
                 Directory.Delete(folder, true);
             }
         }

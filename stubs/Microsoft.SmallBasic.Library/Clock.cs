@@ -96,13 +96,14 @@ namespace Microsoft.SmallBasic.Library
         }
 
         /// <summary>
-        /// Milliseconds since the start of the year 1; only differences matter.
+        /// Milliseconds since the start of the year 1 in universal time, which no change of the local
+        /// clock moves; only differences matter.
         /// </summary>
         public static Primitive ElapsedMilliseconds
         {
             get
             {
-                return DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
+                return DateTime.UtcNow.Ticks / TimeSpan.TicksPerMillisecond;
             }
         }
     }

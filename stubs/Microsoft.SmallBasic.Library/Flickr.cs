@@ -33,7 +33,7 @@ namespace Microsoft.SmallBasic.Library
 
         private static FileInfo[] Pictures()
         {
-            var folder = new DirectoryInfo(Environment.GetEnvironmentVariable("PICTURES_FOLDER") ?? Environment.GetFolderPath(Environment.SpecialFolder.MyPictures));
+            var folder = new DirectoryInfo(Environment.GetEnvironmentVariable("PICTURES_FOLDER") ?? Environment.GetFolderPath(Environment.SpecialFolder.MyPictures, Environment.SpecialFolderOption.DoNotVerify));
             return folder.Exists ? folder.GetFiles() : new FileInfo[0];
         }
     }

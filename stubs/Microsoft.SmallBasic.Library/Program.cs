@@ -39,7 +39,7 @@ namespace Microsoft.SmallBasic.Library
 
         public static void Delay(Primitive milliSeconds)
         {
-            Thread.Sleep((int)milliSeconds);
+            Thread.Sleep(System.Math.Max(0, (int)milliSeconds));
         }
 
         public static void End()

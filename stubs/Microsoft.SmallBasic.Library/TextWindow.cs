@@ -139,18 +139,24 @@ namespace Microsoft.SmallBasic.Library
         }
 
         /// <summary>
-        /// Reads a line, ignoring what is no number; at a keyboard, shows only what it keeps.
+        /// Reads a line, ignoring what is no number, up to its end, \n, \r or \r\n; at a keyboard, shows
+        /// only what it keeps.
         /// </summary>
         public static Primitive ReadNumber()
         {
             string number = "";
-            for (int key = Key(); key >= 0 && key != '\n' && key != '\r'; key = Key())
+            int key;
+            for (key = Key(); key >= 0 && key != '\n' && key != '\r'; key = Key())
             {
                 if (char.IsDigit((char)key) || (key == '-' && number.Length == 0) || (key == '.' && number.IndexOf('.') < 0))
                 {
                     number += (char)key;
                     Echo(((char)key).ToString());
                 }
+            }
+            if (key == '\r' && Console.IsInputRedirected && Console.In.Peek() == '\n')
+            {
+                Console.In.Read();
             }
             Echo(Environment.NewLine);
             return (double)(Primitive)number;
@@ -184,7 +190,7 @@ namespace Microsoft.SmallBasic.Library
         private static void Apply(string name, Action<ConsoleColor> apply)
         {
             ConsoleColor color;
-            if (Enum.TryParse(name, true, out color))
+            if (Enum.TryParse(name, true, out color) && Enum.IsDefined(typeof(ConsoleColor), color))
             {
                 apply(color);
             }
