@@ -75,8 +75,7 @@ namespace Microsoft.SmallBasic.Library
 
         public static void SetButtonCaption(Primitive buttonName, Primitive caption)
         {
-            StandIn.Print("Controls.SetButtonCaption", buttonName, caption);
-            Item.Find(controls, buttonName).Text = caption;
+            Item.Change(controls, "Controls.SetButtonCaption", buttonName, caption).Text = caption;
         }
 
         public static Primitive GetTextBoxText(Primitive textBoxName)
@@ -86,8 +85,7 @@ namespace Microsoft.SmallBasic.Library
 
         public static void SetTextBoxText(Primitive textBoxName, Primitive text)
         {
-            StandIn.Print("Controls.SetTextBoxText", textBoxName, text);
-            Item.Find(controls, textBoxName).Text = text;
+            Item.Change(controls, "Controls.SetTextBoxText", textBoxName, text).Text = text;
         }
 
         public static void Remove(Primitive controlName)
@@ -98,30 +96,26 @@ namespace Microsoft.SmallBasic.Library
 
         public static void Move(Primitive control, Primitive x, Primitive y)
         {
-            StandIn.Print("Controls.Move", control, x, y);
-            Item item = Item.Find(controls, control);
+            Item item = Item.Change(controls, "Controls.Move", control, x, y);
             item.Left = x;
             item.Top = y;
         }
 
         public static void SetSize(Primitive control, Primitive width, Primitive height)
         {
-            StandIn.Print("Controls.SetSize", control, width, height);
-            Item item = Item.Find(controls, control);
+            Item item = Item.Change(controls, "Controls.SetSize", control, width, height);
             item.Width = width;
             item.Height = height;
         }
 
         public static void HideControl(Primitive controlName)
         {
-            StandIn.Print("Controls.HideControl", controlName);
-            Item.Find(controls, controlName).Visible = false;
+            Item.Change(controls, "Controls.HideControl", controlName).Visible = false;
         }
 
         public static void ShowControl(Primitive controlName)
         {
-            StandIn.Print("Controls.ShowControl", controlName);
-            Item.Find(controls, controlName).Visible = true;
+            Item.Change(controls, "Controls.ShowControl", controlName).Visible = true;
         }
 
         /// <summary>

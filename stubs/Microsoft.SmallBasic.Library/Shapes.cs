@@ -120,10 +120,7 @@ namespace Microsoft.SmallBasic.Library
 
         private static Item Change(string call, Primitive shapeName, params Primitive[] arguments)
         {
-            var all = new List<Primitive> { shapeName };
-            all.AddRange(arguments);
-            StandIn.Print("Shapes." + call, all.ToArray());
-            return Item.Find(shapes, shapeName);
+            return Item.Change(shapes, "Shapes." + call, shapeName, arguments);
         }
     }
 }

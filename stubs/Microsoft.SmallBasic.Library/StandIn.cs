@@ -36,5 +36,16 @@ namespace Microsoft.SmallBasic.Library
             Item item;
             return items.TryGetValue(name, out item) ? item : new Item();
         }
+
+        /// <summary>
+        /// Prints the call with the name before the arguments, and finds the item.
+        /// </summary>
+        public static Item Change(Dictionary<string, Item> items, string call, Primitive name, params Primitive[] arguments)
+        {
+            var all = new List<Primitive> { name };
+            all.AddRange(arguments);
+            StandIn.Print(call, all.ToArray());
+            return Find(items, name);
+        }
     }
 }
